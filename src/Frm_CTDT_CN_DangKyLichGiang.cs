@@ -36,9 +36,17 @@ namespace CTDT_CN_DangKyLichGiang
         {
             bool thatBai = false;
             try
-            { }
+            {
+                // The row is only marked deleted; Lưu deletes the registration, Nạp lại brings it back.
+                gridView_DangKyLichGiang.DeleteSelectedRows();
+            }
             catch
             {
+                thatBai = true;
+            }
+            if (thatBai == true)
+            {
+                MessageBox.Show(DanhMuc.xoaThatBai.ToString());
             }
         }
 
@@ -47,16 +55,26 @@ namespace CTDT_CN_DangKyLichGiang
             bool thatBai = false;
 
             try
-            { }
+            {
+                gridView_DangKyLichGiang.PostEditor();
+                thongTinNenTableAdapter.Update(qLTDHDataSet.thongTinNen);
+            }
             catch
             {
+                thatBai = true;
+            }
+            if (thatBai == true)
+            {
+                MessageBox.Show(DanhMuc.luuThatBai.ToString());
             }
         }
 
         private void barButtonItem_nap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
-            { }
+            {
+                thongTinNenTableAdapter.Fill(qLTDHDataSet.thongTinNen);
+            }
             catch
             {
             }
@@ -66,6 +84,7 @@ namespace CTDT_CN_DangKyLichGiang
         {
             try
             {
+                gridControl_DangKyLichGiang.ShowPrintPreview();
             }
             catch
             {
@@ -76,7 +95,14 @@ namespace CTDT_CN_DangKyLichGiang
         private void barButtonItem_xuat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
-            { }
+            {
+                SaveFileDialog luuTep = new SaveFileDialog();
+                luuTep.Filter = "CSV (*.csv)|*.csv";
+                if (luuTep.ShowDialog() == DialogResult.OK)
+                {
+                    gridControl_DangKyLichGiang.ExportToCsv(luuTep.FileName);
+                }
+            }
 
             catch
             {
