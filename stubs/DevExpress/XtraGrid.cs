@@ -222,7 +222,7 @@ namespace DevExpress.XtraGrid
                     ve(Font, c => ChuO(luoi.Rows[dong].Cells[c.Index]));
                 e.HasMorePages = dong < luoi.Rows.Count;
             };
-            using (var xem = new PrintPreviewDialog { Document = taiLieu }) xem.ShowDialog(FindForm());
+            using (var xem = new PrintPreviewDialog { Document = taiLieu, Size = new Size(800, 600) }) xem.ShowDialog(FindForm());
         }
 
         public void ExportToCsv(string filePath)
