@@ -176,7 +176,6 @@ namespace CTDT_CN_DangKyLichGiang
             // 
             this.repositoryItemGridLookUpEdit_lopHoc.DataSource = this.lopHocBindingSource;
             this.repositoryItemGridLookUpEdit_lopHoc.DisplayMember = "TenLopHoc";
-            this.repositoryItemGridLookUpEdit_lopHoc.NullText = "Chọn lớp";
             this.repositoryItemGridLookUpEdit_lopHoc.ValueMember = "MaLopHoc";
             // 
             // colThu

@@ -95,9 +95,7 @@ namespace DevExpress.XtraGrid
             DataGridViewColumn cot;
             if (c.ColumnEdit is RepositoryItemGridLookUpEdit lookUp)
             {
-                var hop = new DataGridViewComboBoxColumn { DataSource = lookUp.DataSource, DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember };
-                hop.DefaultCellStyle.NullValue = lookUp.NullText;
-                cot = hop;
+                cot = new DataGridViewComboBoxColumn { DataSource = lookUp.DataSource, DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember };
             }
             else if (c.ColumnEdit is RepositoryItemComboBox comboBox)
             {
