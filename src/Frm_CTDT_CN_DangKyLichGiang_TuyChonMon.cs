@@ -235,6 +235,7 @@ namespace CTDT_CN_DangKyLichGiang
                     // after that, and it closes only when ThoiKhoaBieu._flag equals 1.
                     frm.ShowDialog();
                     this.Hide();
+                    this.DialogResult = DialogResult.Cancel;
                     if (ThoiKhoaBieu._flag==1)
                     {
                         this.Close();

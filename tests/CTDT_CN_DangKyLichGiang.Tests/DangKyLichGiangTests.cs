@@ -73,6 +73,26 @@ namespace CTDT_CN_DangKyLichGiang.Tests
         }
 
         [Fact]
+        public void DangKy_TiepTucRoiThoat_ManHinhChinhDungLaiDuoc()
+        {
+            ChayUI(() =>
+            {
+                var chinh = Mo(new Frm_CTDT_CN_DangKyLichGiang());
+                var kichBan = new KichBan(
+                    f =>
+                    {
+                        Truong<GridLookUpEdit>(f, "comboBoxEdit_giangVien").EditValue = "NV002";
+                        Truong<Button>(f, "simpleButton_tiepTuc").PerformClick();
+                    },
+                    f => Truong<Button>(f, "simpleButton_thoat").PerformClick());
+                Bam(chinh, ThoiKhoaBieu.DangKy);
+                kichBan.Xong();
+                Assert.True(chinh.Enabled);
+                Assert.Equal(3, Sql("SELECT * FROM DangKyLichGiang").Count);
+            });
+        }
+
+        [Fact]
         public void XuLy_MonDaDangKyMonHocKyToiVaMonDuocTiepTuc()
         {
             ChayUI(() =>
