@@ -95,11 +95,17 @@ namespace CTDT_CN_DangKyLichGiang.Tests
             luoi.EndEdit();
         }
 
+        /// <summary>The items of the form's toolbar, in order.</summary>
+        protected static IEnumerable<ToolStripItem> NutCongCu(Form form)
+        {
+            return form.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>())
+                .SelectMany(t => t.Items.Cast<ToolStripItem>());
+        }
+
         /// <summary>Clicks the toolbar button with that caption.</summary>
         protected static void Bam(Form form, string nhan)
         {
-            form.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>())
-                .SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == nhan).PerformClick();
+            NutCongCu(form).Single(i => i.Text == nhan).PerformClick();
         }
 
         protected static string ChuHopThoai(Form hopThoai)

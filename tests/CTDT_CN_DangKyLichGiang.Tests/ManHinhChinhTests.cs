@@ -18,8 +18,7 @@ namespace CTDT_CN_DangKyLichGiang.Tests
             ChayUI(() =>
             {
                 var chinh = Mo(new Frm_CTDT_CN_DangKyLichGiang());
-                string[] nut = chinh.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>())
-                    .SelectMany(t => t.Items.OfType<ToolStripButton>()).Select(b => b.Text).ToArray();
+                string[] nut = NutCongCu(chinh).OfType<ToolStripButton>().Select(b => b.Text).ToArray();
                 Assert.Equal(new[] { DanhMuc.xoa, DanhMuc.luu, DanhMuc.naplai, DanhMuc.InDanhSach, DanhMuc.xuat, DanhMuc.nhap, ThoiKhoaBieu.DangKy }, nut);
                 var hang = Hang(chinh, Luoi_DangKy);
                 Assert.Equal(3, hang.Count);
