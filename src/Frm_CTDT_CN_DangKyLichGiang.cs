@@ -77,6 +77,7 @@ namespace CTDT_CN_DangKyLichGiang
             }
             catch
             {
+                MessageBox.Show(DanhMuc.napLaiThatBai.ToString());
             }
         }
 
@@ -102,6 +103,7 @@ namespace CTDT_CN_DangKyLichGiang
                 {
                     gridControl_DangKyLichGiang.ExportToCsv(luuTep.FileName);
                 }
+                luuTep.Dispose();
             }
 
             catch
@@ -118,9 +120,11 @@ namespace CTDT_CN_DangKyLichGiang
                 Frm_CTDT_CN_DangKyLichGiang_TuyChonMon frmTuyChonMon = new Frm_CTDT_CN_DangKyLichGiang_TuyChonMon(MaCBGD, matkhau);
                 frmTuyChonMon.Text = "Đăng ký môn";
                 frmTuyChonMon.ShowDialog();
+                frmTuyChonMon.Dispose();
             }
             catch
             {
+                MessageBox.Show(ThoiKhoaBieu._dangKyThatBai);
             }
         }
 
@@ -140,12 +144,18 @@ namespace CTDT_CN_DangKyLichGiang
                 // ShowDialog blocks until the dialog closes, so the reload below sees whatever it
                 // saved.
                 frmTuyChonMon.ShowDialog();
+                frmTuyChonMon.Dispose();
                 // Refilling the same table keeps the binding source and grid attached; with
                 // ClearBeforeFill the rows are replaced, not duplicated.
                 thongTinNenTableAdapter.Fill(qLTDHDataSet.thongTinNen);
             }
             catch
             {
+                thatBai = true;
+            }
+            if (thatBai == true)
+            {
+                MessageBox.Show(DanhMuc.napLaiThatBai.ToString());
             }
         }
 

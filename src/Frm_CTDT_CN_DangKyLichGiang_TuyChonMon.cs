@@ -140,7 +140,7 @@ namespace CTDT_CN_DangKyLichGiang
                     {
                         for (int i = 0; i < _data.Rows.Count; i++)
                         {
-                            dt_mon.Rows.Add(_data.Rows[i][0].ToString(), _data.Rows[i][1].ToString(), _data.Rows[i][2].ToString(), _data.Rows[i][3].ToString(), _data.Rows[i][4].ToString(), _data.Rows[i][5].ToString(), _data.Rows[i][6].ToString(), _data.Rows[i][7].ToString(), _data.Rows[0][8].ToString());
+                            dt_mon.Rows.Add(_data.Rows[i][0].ToString(), _data.Rows[i][1].ToString(), _data.Rows[i][2].ToString(), _data.Rows[i][3].ToString(), _data.Rows[i][4].ToString(), _data.Rows[i][5].ToString(), _data.Rows[i][6].ToString(), _data.Rows[i][7].ToString(), _data.Rows[i][8].ToString());
                         }
                     }
                 }
@@ -234,6 +234,7 @@ namespace CTDT_CN_DangKyLichGiang
                     // ShowDialog blocks until the booking form closes. This form is hidden only
                     // after that, and it closes only when ThoiKhoaBieu._flag equals 1.
                     frm.ShowDialog();
+                    frm.Dispose();
                     this.Hide();
                     this.DialogResult = DialogResult.Cancel;
                     if (ThoiKhoaBieu._flag==1)

@@ -15,5 +15,6 @@ namespace NgonNgu
         public static string sapXep = "Kéo tiêu đề cột vào đây để sắp xếp theo cột đó";
         public static string xoaThatBai = "Xóa không thành công!";
         public static string luuThatBai = "Lưu không thành công!";
+        public static string napLaiThatBai = "Nạp lại không thành công!";
     }
 }
