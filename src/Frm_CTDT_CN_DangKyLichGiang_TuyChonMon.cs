@@ -53,13 +53,10 @@ namespace CTDT_CN_DangKyLichGiang
 
         private void Frm_CTDT_CN_DangKyLichGiang_TuyChonMon_Load(object sender, EventArgs e)
         {
-            bool value = false;
-
             // With no lecturer passed in, the picker is filled and selecting someone drives xuLy.
             // Otherwise the picker is locked and the screen loads straight away for the given
             // lecturer.
-            value = (_maGiangVien == "" && _tenGiangVien == "");
-            if (value==true)
+            if (_maGiangVien == "" && _tenGiangVien == "")
             {
                 this.nhanVienTableAdapter.Fill_maTenGV(this.qLTDHDataSet.NhanVien,ThoiKhoaBieu._maChucVu);
             }
@@ -73,7 +70,6 @@ namespace CTDT_CN_DangKyLichGiang
 
         private void comboBoxEdit_giangVien_EditValueChanged(object sender, EventArgs e)
         {
-            Boolean value = false;
             _maGiangVien = this.comboBoxEdit_giangVien.EditValue.ToString();
             _tenGiangVien = this.comboBoxEdit_giangVien.Text;
             xuLy();
@@ -85,17 +81,14 @@ namespace CTDT_CN_DangKyLichGiang
         /// </summary>
         public void xuLy()
         {
-            int value = 0;
-            bool valueG;
-            valueG = (kiemTraGiangVien() == 1);
-            if(valueG == true)
+            int dong = 0;
+            if (kiemTraGiangVien() == 1)
             {
                 // This fills the typed table behind the registered-subjects grid through its
                 // binding source. The copy fetched below is the one that gets filtered.
                 this.layMonDaDangKyTableAdapter.Fill_layMonDaDangKy(this.qLTDHDataSet.layMonDaDangKy, _maGiangVien);
                 // The tables are rebuilt on every call, so choosing another lecturer replaces the
                 // earlier results instead of adding to them.
-                dt_ctdt = new DataTable();
                 dt_hk = new DataTable();
                 dt_mon = new DataTable();
                 dt_ctdt = ctdtTableAdapter1.GetDataBy_layCTDT();
@@ -103,18 +96,15 @@ namespace CTDT_CN_DangKyLichGiang
                 dt_hk.Columns.Add("Mã Học Kỳ");
                 dt_hk.Columns.Add("Ngày Bắt Đầu");
                 dt_hk.Columns.Add("Ngày Kết Thúc");
-                valueG = (dt_ctdt.Rows.Count != 0);
-                if (valueG == true)
+                if (dt_ctdt.Rows.Count != 0)
                 {
-                    for (value = 0; value < dt_ctdt.Rows.Count; value++)
+                    for (dong = 0; dong < dt_ctdt.Rows.Count; dong++)
                     {
-                        _data = new DataTable();
                         // Only the first row returned for each programme is kept, so each
                         // programme contributes at most one semester, looked up against today's
                         // date.
-                        _data = ctHocKyTableAdapter1.GetData_layHocKyvaCTDT(dt_ctdt.Rows[value][0].ToString(), System.DateTime.Today);
-                        valueG = (_data.Rows.Count != 0);
-                        if(valueG == true)
+                        _data = ctHocKyTableAdapter1.GetData_layHocKyvaCTDT(dt_ctdt.Rows[dong][0].ToString(), System.DateTime.Today);
+                        if (_data.Rows.Count != 0)
                         {
                             dt_hk.Rows.Add(_data.Rows[0][0].ToString(), _data.Rows[0][1].ToString(), _data.Rows[0][2].ToString(), _data.Rows[0][3].ToString());
                         }
@@ -129,14 +119,12 @@ namespace CTDT_CN_DangKyLichGiang
                 dt_mon.Columns.Add("Tên CTĐT");
                 dt_mon.Columns.Add("Ngày Bắt Đầu");
                 dt_mon.Columns.Add("Ngày Kết Thúc");
-                for (value = 0; value < dt_hk.Rows.Count; value++)
+                for (dong = 0; dong < dt_hk.Rows.Count; dong++)
                 {
-                    _data = new DataTable();
                     // Columns 0 and 1 of dt_hk are the programme code and the semester code, in
                     // that order, as added above.
-                    _data = layThongTinMonThoaDieuKienTableAdapter1.GetData(dt_hk.Rows[value][0].ToString(), dt_hk.Rows[value][1].ToString());
-                    valueG = (_data.Rows.Count != 0);
-                    if(valueG == true)
+                    _data = layThongTinMonThoaDieuKienTableAdapter1.GetData(dt_hk.Rows[dong][0].ToString(), dt_hk.Rows[dong][1].ToString());
+                    if (_data.Rows.Count != 0)
                     {
                         for (int i = 0; i < _data.Rows.Count; i++)
                         {
@@ -145,7 +133,6 @@ namespace CTDT_CN_DangKyLichGiang
                     }
                 }
                 gridControl_monTrongHocKyTiepTheo.DataSource = dt_mon;
-                _data = new DataTable();
                 _data = layMonDaDangKyTableAdapter.GetData_layMonDaDangKy(_maGiangVien);
                 dt_monPhuTrach = new DataTable();
                 dt_monPhuTrach.Columns.Add("Mã Môn Học");
@@ -153,20 +140,18 @@ namespace CTDT_CN_DangKyLichGiang
                 dt_monPhuTrach.Columns.Add("Tín Chỉ");
                 dt_monPhuTrach.Columns.Add("Nhóm Môn");
                 dt_monPhuTrach.Columns.Add("Loại Môn Học");
-                valueG = (_data.Rows.Count != 0);
-                if(valueG == true)
+                if (_data.Rows.Count != 0)
                 {
-                    for (value = 0; value < _data.Rows.Count; value++)
+                    for (dong = 0; dong < _data.Rows.Count; dong++)
                     {
-                        dt_monPhuTrach.Rows.Add(_data.Rows[value][0].ToString(), _data.Rows[value][1].ToString(), _data.Rows[value][2].ToString(), _data.Rows[value][3].ToString(), _data.Rows[value][4].ToString());
+                        dt_monPhuTrach.Rows.Add(_data.Rows[dong][0].ToString(), _data.Rows[dong][1].ToString(), _data.Rows[dong][2].ToString(), _data.Rows[dong][3].ToString(), _data.Rows[dong][4].ToString());
                     }
                 }
-                valueG = (dt_monPhuTrach.Rows.Count != 0);
-                if (valueG == true)
+                if (dt_monPhuTrach.Rows.Count != 0)
                 {
-                    for (value = 0; value < dt_monPhuTrach.Rows.Count; value++)
+                    for (dong = 0; dong < dt_monPhuTrach.Rows.Count; dong++)
                     {
-                        int i = 0;
+                        int timThay = 0;
                         int j = 0;
                         for (j = 0; j < dt_mon.Rows.Count; j++)
                         {
@@ -174,19 +159,17 @@ namespace CTDT_CN_DangKyLichGiang
                             // only if its code also appears among the upcoming-semester subjects
                             // in dt_mon. For example, registered {A, B, C} against offered {B, C,
                             // D} leaves {B, C}.
-                            valueG = (dt_monPhuTrach.Rows[value][0].ToString() == dt_mon.Rows[j][0].ToString());
-                            if (valueG == true) 
+                            if (dt_monPhuTrach.Rows[dong][0].ToString() == dt_mon.Rows[j][0].ToString())
                             {
-                                i = 1;
+                                timThay = 1;
                             }
                         }
-                        valueG = (i == 0);
-                        if (valueG == true)
+                        if (timThay == 0)
                         {
                             // Stepping the index back after RemoveAt makes the next pass re-read
                             // the row that slid into this slot, so no row is skipped.
-                            dt_monPhuTrach.Rows.RemoveAt(value);
-                            value--;
+                            dt_monPhuTrach.Rows.RemoveAt(dong);
+                            dong--;
                         }
                     }
                 }
@@ -204,9 +187,7 @@ namespace CTDT_CN_DangKyLichGiang
 
         private void simpleButton_chinhSuaThongTin_Click(object sender, EventArgs e)
         {
-            bool value = false;
-            value = (kiemTraGiangVien() == 1);
-            if (value == true)
+            if (kiemTraGiangVien() == 1)
             {
                 MessageBox.Show("");
             }
@@ -214,9 +195,7 @@ namespace CTDT_CN_DangKyLichGiang
 
         private void simpleButton_tiepTuc_Click(object sender, EventArgs e)
         {
-            Boolean value = false;
-            value = (kiemTraGiangVien() == 1);
-            if (value == true)
+            if (kiemTraGiangVien() == 1)
             {
                 if (kiemTraMonPhuTrach() == 1)
                 {
@@ -255,7 +234,6 @@ namespace CTDT_CN_DangKyLichGiang
 
         private void simpleButton_thoat_Click(object sender, EventArgs e)
         {
-            Boolean value = false;
             Close();
         }
     }
