@@ -32,7 +32,7 @@ namespace CTDT_CN_DangKyLichGiang
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_CTDT_CN_DangKyLichGiang));
             this.barManager2 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar5 = new DevExpress.XtraBars.Bar();
-            this.barButtonItem_naplai = new DevExpress.XtraBars.Bar();
+            this.bar6 = new DevExpress.XtraBars.Bar();
             this.barButtonItem_Xoa = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem_Luu = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem_nap = new DevExpress.XtraBars.BarButtonItem();
@@ -70,7 +70,7 @@ namespace CTDT_CN_DangKyLichGiang
             // 
             this.barManager2.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
             this.bar5,
-            this.barButtonItem_naplai,
+            this.bar6,
             this.bar7});
             this.barManager2.DockControls.Add(this.barDockControl1);
             this.barManager2.DockControls.Add(this.barDockControl2);
@@ -85,7 +85,7 @@ namespace CTDT_CN_DangKyLichGiang
             this.barButtonItem_nhap,
             this.barButtonItem_nap,
             this.barButtonItem_dangky});
-            this.barManager2.MainMenu = this.barButtonItem_naplai;
+            this.barManager2.MainMenu = this.bar6;
             this.barManager2.MaxItemId = 7;
             this.barManager2.StatusBar = this.bar7;
             // 
@@ -98,13 +98,13 @@ namespace CTDT_CN_DangKyLichGiang
             this.bar5.Text = "Tools";
             this.bar5.Visible = false;
             // 
-            // barButtonItem_naplai
+            // bar6
             // 
-            this.barButtonItem_naplai.BarName = "Main menu";
-            this.barButtonItem_naplai.DockCol = 0;
-            this.barButtonItem_naplai.DockRow = 0;
-            this.barButtonItem_naplai.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.barButtonItem_naplai.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.bar6.BarName = "Main menu";
+            this.bar6.DockCol = 0;
+            this.bar6.DockRow = 0;
+            this.bar6.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar6.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_Xoa),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_Luu),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_nap),
@@ -112,9 +112,9 @@ namespace CTDT_CN_DangKyLichGiang
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_xuat),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem_nhap),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem_dangky, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
-            this.barButtonItem_naplai.OptionsBar.MultiLine = true;
-            this.barButtonItem_naplai.OptionsBar.UseWholeRow = true;
-            this.barButtonItem_naplai.Text = "Main menu";
+            this.bar6.OptionsBar.MultiLine = true;
+            this.bar6.OptionsBar.UseWholeRow = true;
+            this.bar6.Text = "Main menu";
             // 
             // barButtonItem_Xoa
             // 
@@ -378,7 +378,7 @@ namespace CTDT_CN_DangKyLichGiang
 
         private DevExpress.XtraBars.BarManager barManager2;
         private DevExpress.XtraBars.Bar bar5;
-        private DevExpress.XtraBars.Bar barButtonItem_naplai;
+        private DevExpress.XtraBars.Bar bar6;
         private DevExpress.XtraBars.BarButtonItem barButtonItem_Xoa;
         private DevExpress.XtraBars.BarButtonItem barButtonItem_Luu;
         private DevExpress.XtraBars.BarButtonItem barButtonItem_nap;
